@@ -1,0 +1,11 @@
+namespace UnityEngine.Scripting.APIUpdating
+{}
+
+namespace UnityEngine.Bindings
+{}
+
+namespace UnityEngine.Internal
+{}
+
+namespace UnityEngineInternal
+{}
