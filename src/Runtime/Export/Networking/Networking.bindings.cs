@@ -11,6 +11,6 @@ namespace UnityEngine.Networking
     [Obsolete("DownloadHandlerMovieTexture is deprecated. Use DownloadHandlerTexture and VideoPlayer instead.")]
     internal class DownloadHandlerMovieTexture
     {
-    };
+    }
 
 }
